@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public partial class Turn : MonoBehaviour {
+	
+	
+	void Update () {
+		// Scaling by deltaTime makes angle a rate per second, whatever the frame rate.
+		transform.Rotate(angle * Time.deltaTime);
+	}
+}
