@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public partial class Gui : MonoBehaviour {
-	
-	
+	public Material[] cubmaps;
+	public GameObject[] models;
 	void OnGUI () {
 
         // Integer division gives an odd count's extra material to the right column, e.g. 5
