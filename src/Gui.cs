@@ -10,7 +10,7 @@ public partial class Gui : MonoBehaviour {
         for (int i = 0; i < cubmaps.Length / 2; ++i) // leftside
         {
             GUI.color = new Color(1.0f, 0.75f, 0.5f);
-            if (GUI.Button(new Rect(10, 10 + i * 30, (110), (20)), cubmaps[i].name))
+            if (GUI.Button(new Rect(10, 10 + i * 30, 110, 20), cubmaps[i].name))
             {
                 for (int j = 0; j < models.Length; j++)
                 {
@@ -27,7 +27,7 @@ public partial class Gui : MonoBehaviour {
         for (int i = cubmaps.Length / 2; i < cubmaps.Length; ++i)
         {
             GUI.color = new Color(1.0f, 0.75f, 0.5f);
-            if (GUI.Button(new Rect(Screen.width - 120, 10 + c * 30, (110), (20)), cubmaps[i].name))
+            if (GUI.Button(new Rect(Screen.width - 120, 10 + c * 30, 110, 20), cubmaps[i].name))
             {
 
                 for (int j = 0; j < models.Length; j++)
